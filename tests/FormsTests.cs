@@ -75,9 +75,14 @@ public class FormsTests : IDisposable
         return XElement.Load(_path).Element("Driver");
     }
 
+    private TreeNode DriverEntry()
+    {
+        return _main.Controls.OfType<TreeView>().Single().Nodes[0];
+    }
+
     private string[] Listed()
     {
-        return _main.Controls.OfType<TreeView>().Single().Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
+        return DriverEntry().Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
     }
 
     private static bool[] Enabled(Form form, params string[] names)
@@ -126,7 +131,7 @@ public class FormsTests : IDisposable
         XElement driver = Driver();
         Assert.Equal(new[] { "MathCurve", "Math Curve", "Jordan", "Lab" },
             new[] { "Key", "Name", "Author", "DriverProperty" }.Select(a => (string)driver.Attribute(a)));
-        Assert.Equal("MathCurve", _main.Controls.OfType<TreeView>().Single().Nodes[0].Text);
+        Assert.Equal("MathCurve", DriverEntry().Text);
 
         Click(form, "btCancel");
         Assert.True(form.IsDisposed);
