@@ -117,6 +117,7 @@ namespace MathCurve
             form.MdiParent = MdiParent;
             form.SetDeviceState("New");
             form.Show();
+            Close();
         }
  
         /// <summary>

@@ -160,11 +160,11 @@ public class FormsTests : IDisposable
     }
 
     [Fact]
-    public void NewDeviceHidesTheDriverFormAndOpensAnEmptyDevice()
+    public void NewDeviceClosesTheDriverFormAndOpensAnEmptyDevice()
     {
         DeviceForm form = NewDevice();
 
-        Assert.False(Last<DriverForm>().Visible);
+        Assert.Single(_main.MdiChildren.OfType<DriverForm>());
         Assert.Equal(new[] { true, false, false, true }, Enabled(form, "btDeviceAdd", "btDeviceModify", "btDeviceRemove", "txtID"));
         Assert.Equal("Sin", Field(form, "cmbMode").Text);
     }
